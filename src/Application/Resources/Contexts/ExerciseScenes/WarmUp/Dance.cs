@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class Dance : MonoBehaviour
 {
+    public Texture btnTexture, btnTexture1, btnTexture2, btnTexture3, btnTexture4, btnTexture5, btnTexture6, btnTexture7;
+
     public virtual void OnGUI()
     {
         if (GUI.Button(new Rect(Screen.width / 112.094f, Screen.height / 1.4f, (int)(Screen.width / 13), (int)(Screen.width / 13)), btnTexture))

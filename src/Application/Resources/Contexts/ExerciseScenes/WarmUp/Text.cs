@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class text : MonoBehaviour
 {
+    public int counter;
+
     public text()
     {
         counter = 1;
