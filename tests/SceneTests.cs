@@ -9,8 +9,6 @@ public class SceneTests
         var script = new text();
         GUI.click = new Vector2(20, 40);
         script.OnGUI();
-        Assert.False(script.guiText.enabled);
-        script.OnGUI();
         Assert.True(script.guiText.enabled);
         Assert.StartsWith("INSTRUCTIONS:", script.guiText.text);
         Assert.Equal(Color.yellow, script.guiText.material.color);

@@ -8,7 +8,7 @@ public partial class text : MonoBehaviour
 
     public text()
     {
-        counter = 1;
+        counter = 0;
     }
 
     public virtual void OnGUI()
