@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class Dance : MonoBehaviour
+public class Dance : MonoBehaviour
 {
     public Texture btnTexture, btnTexture1, btnTexture2, btnTexture3, btnTexture4, btnTexture5, btnTexture6, btnTexture7;
 

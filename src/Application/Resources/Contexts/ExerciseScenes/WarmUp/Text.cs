@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class text : MonoBehaviour
+public class text : MonoBehaviour
 {
     public int counter;
 
